@@ -84,7 +84,7 @@ namespace TS_Productivity.Tests
 		{
 			foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
 			{
-				if (dialog == Form || !dialog.Visible)
+				if (!dialog.Modal || !dialog.Visible)
 				{
 					continue;
 				}

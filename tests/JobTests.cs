@@ -48,6 +48,15 @@ INSERT INTO TS_DetailedLog VALUES
 			driver.Get<ComboBox>("cbTaskName").SelectedItem = task;
 		}
 
+		private static string Report(FormDriver driver, string task)
+		{
+			string xlsx = driver.TempFile(".xlsx");
+			driver.Click("btnExcelFile", xlsx);
+			ChooseTask(driver, driver.Database(Logs), "Migration", task);
+			driver.Click("btnFilter", "No");
+			return xlsx;
+		}
+
 		[Fact]
 		public void StartShowsTheWindowWithItsIconAndReportAndListsDisabled()
 		{
@@ -65,9 +74,10 @@ INSERT INTO TS_DetailedLog VALUES
 		public void ExitEndsTheMessageLoop()
 		{
 			// A thread of its own, so that the quit message reaches no other test's loop.
+			FormDriver driver = null;
 			Thread thread = new Thread(() =>
 			{
-				using (FormDriver driver = new FormDriver())
+				using (driver = new FormDriver())
 				{
 					driver.Form.BeginInvoke((Action)(() => driver.Click("btnClose")));
 					Application.Run(driver.Form);
@@ -76,7 +86,13 @@ INSERT INTO TS_DetailedLog VALUES
 			thread.IsBackground = true;
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.Start();
-			Assert.True(thread.Join(20000));
+			bool ended = thread.Join(20000);
+			if (!ended)
+			{
+				// Ends the loop that Exit left running, so that it keeps out of the other tests.
+				driver.Form.Invoke((Action)driver.Form.Close);
+			}
+			Assert.True(ended);
 		}
 
 		[Fact]
@@ -193,10 +209,7 @@ INSERT INTO TS_DetailedLog VALUES
 		{
 			using (FormDriver driver = new FormDriver())
 			{
-				string xlsx = driver.TempFile(".xlsx");
-				driver.Click("btnExcelFile", xlsx);
-				ChooseTask(driver, driver.Database(Logs), "Migration", "Plant");
-				driver.Click("btnFilter", "No");
+				string xlsx = Report(driver, "Plant");
 
 				Assert.Equal("Reporting task finished! Do you want to see the reporting result?", driver.Messages.Single());
 				Assert.Equal(6, driver.Get<ProgressBar>("progressBar1").Maximum);
@@ -216,10 +229,7 @@ INSERT INTO TS_DetailedLog VALUES
 		{
 			using (FormDriver driver = new FormDriver())
 			{
-				string xlsx = driver.TempFile(".xlsx");
-				driver.Click("btnExcelFile", xlsx);
-				ChooseTask(driver, driver.Database(Logs), "Migration", "All Tasks");
-				driver.Click("btnFilter", "No");
+				string xlsx = Report(driver, "All Tasks");
 
 				Assert.Equal(7, driver.Get<ProgressBar>("progressBar1").Value);
 				Assert.DoesNotContain("Failed_to_print_file", MiniExcel.GetSheetNames(xlsx));
