@@ -1,5 +1,6 @@
 // Stand-in for Excel's Worksheet and the Range behind its Cells, which keeps each value by row
 // and column.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -14,18 +15,11 @@ namespace Microsoft.Office.Interop.Excel
 
 	public class Range
 	{
-		private Dictionary<int, Dictionary<int, object>> cells = new Dictionary<int, Dictionary<int, object>>();
+		private Dictionary<Tuple<int, int>, object> cells = new Dictionary<Tuple<int, int>, object>();
 
 		public object this[int row, int column]
 		{
-			set
-			{
-				if (!cells.ContainsKey(row))
-				{
-					cells[row] = new Dictionary<int, object>();
-				}
-				cells[row][column] = value;
-			}
+			set { cells[Tuple.Create(row, column)] = value; }
 		}
 
 		/// <summary>
@@ -34,19 +28,16 @@ namespace Microsoft.Office.Interop.Excel
 		/// </summary>
 		internal List<Dictionary<string, object>> Rows()
 		{
-			int lastRow = cells.Keys.DefaultIfEmpty(0).Max();
-			int lastColumn = cells.Values.SelectMany(row => row.Keys).DefaultIfEmpty(0).Max();
+			int lastRow = cells.Keys.Select(cell => cell.Item1).DefaultIfEmpty(0).Max();
+			int lastColumn = cells.Keys.Select(cell => cell.Item2).DefaultIfEmpty(0).Max();
 			List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
 			for (int r = 1; r <= lastRow; r++)
 			{
 				Dictionary<string, object> row = new Dictionary<string, object>();
 				for (int c = 1; c <= lastColumn; c++)
 				{
-					object value = null;
-					if (cells.ContainsKey(r))
-					{
-						cells[r].TryGetValue(c, out value);
-					}
+					object value;
+					cells.TryGetValue(Tuple.Create(r, c), out value);
 					row.Add(((char)('A' + c - 1)).ToString(), value);
 				}
 				rows.Add(row);
