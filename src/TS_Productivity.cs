@@ -178,6 +178,9 @@ namespace TS_Productivity
 
                 this.Cursor = Cursors.WaitCursor;
 
+                // Excel processes already running are the user's own and are left alone below.
+                int[] userExcelIds = System.Array.ConvertAll(System.Diagnostics.Process.GetProcessesByName("Excel"), prs => prs.Id);
+
                 // New instance of Excel.Application.
                 Microsoft.Office.Interop.Excel.Application myExcelApplication = new Microsoft.Office.Interop.Excel.ApplicationClass();
 
@@ -1624,6 +1627,8 @@ namespace TS_Productivity
                 }
                 finally
                 {
+                    // Also closes a reader left open by an error, so the file is released.
+                    myConnection.Close();
                     myConnection = null;
 
                     // Close(false) discards changes not yet saved. On success the workbook has
@@ -1644,9 +1649,13 @@ namespace TS_Productivity
                     // Exit Excel	
                     try
                     {
-                        // For each of Excel processes that are still running.
+                        // For each of Excel processes started by this report that are still running.
                         foreach (System.Diagnostics.Process prs in System.Diagnostics.Process.GetProcessesByName("Excel"))
                         {
+                            if (System.Array.IndexOf(userExcelIds, prs.Id) >= 0)
+                            {
+                                continue;
+                            }
                             // Close process by sending a close message to its main window.
                             if (prs.CloseMainWindow() == false)
                             {
@@ -1659,8 +1668,6 @@ namespace TS_Productivity
                     }
                     catch (System.Exception exp)
                     {
-                        // This loop reaches every process named Excel on the machine, not only the
-                        // instance started by this method.
                         System.Windows.Forms.MessageBox.Show("Excel.exe can't be killed as " + exp.Message.ToString(), "Task Scheduler Error Reporting");
                     }
 
@@ -1827,6 +1834,11 @@ namespace TS_Productivity
 			{
 				System.Windows.Forms.MessageBox.Show(ex.Message.ToString(), "Task Scheduler Error Reporting");
 			}
+			finally
+			{
+				// Also closes a reader left open by an error, so the file is released.
+				myConnection.Close();
+			}
 		}
 
 		private void TS_Productivity_Load(object sender, System.EventArgs e)
@@ -1862,6 +1874,7 @@ namespace TS_Productivity
 				{
 					cbTaskTypeName.Items.Add(myReader.GetValue(0).ToString());
 				}
+				myReader.Close();
 
 				command = "select * from TS_Task Where TS_Task.TaskType=10";
 
@@ -1893,6 +1906,11 @@ namespace TS_Productivity
 			catch (System.Exception ex)
 			{
 				System.Windows.Forms.MessageBox.Show(ex.Message.ToString(), "Task Scheduler Error Reporting");
+			}
+			finally
+			{
+				// Also closes a reader left open by an error, so the file is released.
+				myConnection.Close();
 			}
 		}
         #region Windows Form Designer generated code

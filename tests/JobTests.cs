@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -55,6 +56,16 @@ INSERT INTO TS_DetailedLog VALUES
 			ChooseTask(driver, driver.Database(Logs), "Migration", task);
 			driver.Click("btnFilter", "No");
 			return xlsx;
+		}
+
+		/// <summary>
+		/// A process named Excel, as a user's own Excel would be.
+		/// </summary>
+		private static Process UserExcel()
+		{
+			string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+			File.Copy("/bin/sleep", Path.Combine(folder, "Excel"));
+			return Process.Start(Path.Combine(folder, "Excel"), "60");
 		}
 
 		[Fact]
@@ -208,9 +219,14 @@ INSERT INTO TS_DetailedLog VALUES
 		public void ReportWritesEachFailedFileOfTheTaskToTheSheetOfItsCode()
 		{
 			using (FormDriver driver = new FormDriver())
+			using (Process userExcel = UserExcel())
 			{
 				string xlsx = Report(driver, "Plant");
 
+				// An Excel that was running before the report is left running.
+				Assert.False(userExcel.HasExited);
+				userExcel.Kill();
+				Directory.Delete(Path.GetDirectoryName(userExcel.StartInfo.FileName), true);
 				Assert.Equal("Reporting task finished! Do you want to see the reporting result?", driver.Messages.Single());
 				Assert.Equal(6, driver.Get<ProgressBar>("progressBar1").Maximum);
 				Assert.Equal(6, driver.Get<ProgressBar>("progressBar1").Value);
