@@ -164,17 +164,17 @@ namespace TS_Productivity
                 int ChkMFileFailedCreateInvApiObjInFile = 2;
                 int ChkMFileFailedUnsolvedLibInFile = 2;
                 int ChkMFileFailedToDeleteFileInFile = 2;
-                int ChkMFileFailedIsUnsupportedInFile = 2;
                 int ChkMFileFailedServerError = 2;
-                int ChkMFileNotUnreslovedChild = 2;
-                int ChkMFileFailedLoadReferenceDrawing = 2;
-                int ChkMFileFailedLibError = 2;
+                int ChkMFileCheckedOutByOthers = 2;
+                int ChkMFileUnresolvedVaultChild = 2;
+                int ChkMFileFailedLoginToVault = 2;
+                int ChkMFileAccessDenied = 2;
                 int ChkMFileNotLatestVault = 2;
                 int ChkMFileFailedNoSaveFileOwnerExist = 2;
                 int ChkMFileFailedUpdateStandardComponent = 2;
                 int ChkMFileFailedConvertDwgFile = 2;
                 int ChkMFileFailedShrinkWrapAssembly = 2;
-                int ChkMFileFailedFilenamingRuleCheck = 2;
+                int ChkMFileFailedIsUnsupportedInFile = 2;
 
                 this.Cursor = Cursors.WaitCursor;
 
@@ -1248,9 +1248,9 @@ namespace TS_Productivity
                                 //Move to destination worksheet according to different checked file with failing code
                                 if (sheetFound)
                                 {
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedServerError, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedServerError, 2] = TaskName;
-                                    ChkMFileFailedServerError++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileCheckedOutByOthers, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileCheckedOutByOthers, 2] = TaskName;
+                                    ChkMFileCheckedOutByOthers++;
                                 }
                                 else
                                 {
@@ -1258,9 +1258,9 @@ namespace TS_Productivity
                                     myWorkSheet.Name = "File_checked_out_by_others";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 1] = "FileName";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 2] = "TaskName";
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedServerError, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedServerError, 2] = TaskName;
-                                    ChkMFileFailedServerError++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileCheckedOutByOthers, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileCheckedOutByOthers, 2] = TaskName;
+                                    ChkMFileCheckedOutByOthers++;
                                 }
                                 break;
 
@@ -1282,9 +1282,9 @@ namespace TS_Productivity
                                 //Move to destination worksheet according to different checked file with failing code
                                 if (sheetFound)
                                 {
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedIsUnsupportedInFile, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedIsUnsupportedInFile, 2] = TaskName;
-                                    ChkMFileFailedIsUnsupportedInFile++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedServerError, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedServerError, 2] = TaskName;
+                                    ChkMFileFailedServerError++;
                                 }
                                 else
                                 {
@@ -1292,9 +1292,9 @@ namespace TS_Productivity
                                     myWorkSheet.Name = "Server_error";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 1] = "FileName";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 2] = "TaskName";
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedIsUnsupportedInFile, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedIsUnsupportedInFile, 2] = TaskName;
-                                    ChkMFileFailedIsUnsupportedInFile++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedServerError, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedServerError, 2] = TaskName;
+                                    ChkMFileFailedServerError++;
                                 }
                                 break;
 
@@ -1316,9 +1316,9 @@ namespace TS_Productivity
                                 //Move to destination worksheet according to different checked file with failing code
                                 if (sheetFound)
                                 {
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedFilenamingRuleCheck, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedFilenamingRuleCheck, 2] = TaskName;
-                                    ChkMFileFailedFilenamingRuleCheck++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedIsUnsupportedInFile, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedIsUnsupportedInFile, 2] = TaskName;
+                                    ChkMFileFailedIsUnsupportedInFile++;
                                 }
                                 else
                                 {
@@ -1326,9 +1326,9 @@ namespace TS_Productivity
                                     myWorkSheet.Name = "File_is_unsupported";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 1] = "FileName";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 2] = "TaskName";
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedFilenamingRuleCheck, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedFilenamingRuleCheck, 2] = TaskName;
-                                    ChkMFileFailedFilenamingRuleCheck++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedIsUnsupportedInFile, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedIsUnsupportedInFile, 2] = TaskName;
+                                    ChkMFileFailedIsUnsupportedInFile++;
                                 }
                                 break;
 
@@ -1350,9 +1350,9 @@ namespace TS_Productivity
                                 //Move to destination worksheet according to different checked file with failing code
                                 if (sheetFound)
                                 {
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileNotUnreslovedChild, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileNotUnreslovedChild, 2] = TaskName;
-                                    ChkMFileNotUnreslovedChild++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileUnresolvedVaultChild, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileUnresolvedVaultChild, 2] = TaskName;
+                                    ChkMFileUnresolvedVaultChild++;
                                 }
                                 else
                                 {
@@ -1360,9 +1360,9 @@ namespace TS_Productivity
                                     myWorkSheet.Name = "VAULT_CHILD_UNRESOLVED";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 1] = "FileName";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 2] = "TaskName";
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileNotUnreslovedChild, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileNotUnreslovedChild, 2] = TaskName;
-                                    ChkMFileNotUnreslovedChild++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileUnresolvedVaultChild, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileUnresolvedVaultChild, 2] = TaskName;
+                                    ChkMFileUnresolvedVaultChild++;
                                 }
                                 break;
 
@@ -1384,9 +1384,9 @@ namespace TS_Productivity
                                 //Move to destination worksheet according to different checked file with failing code
                                 if (sheetFound)
                                 {
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedLoadReferenceDrawing, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedLoadReferenceDrawing, 2] = TaskName;
-                                    ChkMFileFailedLoadReferenceDrawing++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedLoginToVault, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedLoginToVault, 2] = TaskName;
+                                    ChkMFileFailedLoginToVault++;
                                 }
                                 else
                                 {
@@ -1394,9 +1394,9 @@ namespace TS_Productivity
                                     myWorkSheet.Name = "FAILED_LOGIN_TO_VAULT";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 1] = "FileName";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 2] = "TaskName";
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedLoadReferenceDrawing, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedLoadReferenceDrawing, 2] = TaskName;
-                                    ChkMFileFailedLoadReferenceDrawing++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedLoginToVault, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedLoginToVault, 2] = TaskName;
+                                    ChkMFileFailedLoginToVault++;
                                 }
                                 break;
 
@@ -1418,9 +1418,9 @@ namespace TS_Productivity
                                 //Move to destination worksheet according to different checked file with failing code
                                 if (sheetFound)
                                 {
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedLibError, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileFailedLibError, 2] = TaskName;
-                                    ChkMFileFailedLibError++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileAccessDenied, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[sheetNo]).Cells[ChkMFileAccessDenied, 2] = TaskName;
+                                    ChkMFileAccessDenied++;
                                 }
                                 else
                                 {
@@ -1428,9 +1428,9 @@ namespace TS_Productivity
                                     myWorkSheet.Name = "ERR_FILE_ACCESS_DENIED";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 1] = "FileName";
                                     ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[1, 2] = "TaskName";
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedLibError, 1] = originalFileName;
-                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileFailedLibError, 2] = TaskName;
-                                    ChkMFileFailedLibError++;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileAccessDenied, 1] = originalFileName;
+                                    ((Microsoft.Office.Interop.Excel.Worksheet)myWorkBook.Worksheets[1]).Cells[ChkMFileAccessDenied, 2] = TaskName;
+                                    ChkMFileAccessDenied++;
                                 }
                                 break;
 
