@@ -126,7 +126,7 @@ namespace TS_Productivity
 		/// </summary>
 		private void btnFilter_Click(object sender, System.EventArgs e)
 		{ 
-            bool flag = false;
+            bool reportSaved = false;
             // Both paths must be set before Excel is started. Otherwise the message below is shown
             // and nothing is written.
             if (txtExcel.Text.Trim().Length > 0 && txtMdbFile.Text.Trim().Length > 0)
@@ -1619,7 +1619,7 @@ namespace TS_Productivity
                         myObject, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, myObject, myObject, myObject, myObject, myObject);
                     // Set only after SaveAs returns, so the offer to open the report appears only
                     // when the file was written.
-                    flag = true;
+                    reportSaved = true;
                 }
                 catch (System.Exception ex)
                 {
@@ -1682,7 +1682,7 @@ namespace TS_Productivity
                 return;
             }
             //Check if process is completed
-            if (flag)
+            if (reportSaved)
             {
                 DialogResult result = MessageBox.Show("Reporting task finished! Do you want to see the reporting result?", "Task Scheduler Error Reporting", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
