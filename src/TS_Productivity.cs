@@ -1623,7 +1623,7 @@ namespace TS_Productivity
                 }
                 catch (System.Exception ex)
                 {
-                    System.Windows.Forms.MessageBox.Show(ex.Message.ToString(), "Task Scheduler Error Reporting");
+                    System.Windows.Forms.MessageBox.Show(ex.Message, "Task Scheduler Error Reporting");
                 }
                 finally
                 {
@@ -1668,7 +1668,7 @@ namespace TS_Productivity
                     }
                     catch (System.Exception exp)
                     {
-                        System.Windows.Forms.MessageBox.Show("Excel.exe can't be killed as " + exp.Message.ToString(), "Task Scheduler Error Reporting");
+                        System.Windows.Forms.MessageBox.Show("Excel.exe can't be killed as " + exp.Message, "Task Scheduler Error Reporting");
                     }
 
                     // Restored in the finally block so the wait cursor is cleared even when the
@@ -1832,7 +1832,7 @@ namespace TS_Productivity
 			}
 			catch (System.Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show(ex.Message.ToString(), "Task Scheduler Error Reporting");
+				System.Windows.Forms.MessageBox.Show(ex.Message, "Task Scheduler Error Reporting");
 			}
 			finally
 			{
@@ -1905,7 +1905,7 @@ namespace TS_Productivity
 			}
 			catch (System.Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show(ex.Message.ToString(), "Task Scheduler Error Reporting");
+				System.Windows.Forms.MessageBox.Show(ex.Message, "Task Scheduler Error Reporting");
 			}
 			finally
 			{
